@@ -1,0 +1,38 @@
+using System.Windows.Forms;
+
+namespace ADMS16
+{
+    public partial class SetForm : Form
+    {
+        private mojiConvert mojiConv = new mojiConvert();
+
+        System.Text.Encoding sjisEnc = System.Text.Encoding.GetEncoding("Shift_JIS");
+
+        // Multi Language support
+        System.Resources.ResourceManager resources = new System.Resources.ResourceManager("ADMS16.Strings",
+                                                typeof(DataForm).Assembly);
+
+
+        /// <summary>
+        /// Paired by index with CallsignSsIdArray, 34 entries each.
+        /// </summary>
+        TextBox[] CallsignCodeArray = new TextBox[34];
+        ComboBox[] CallsignSsIdArray = new ComboBox[34];
+
+        /// <summary>
+        /// InitializeComponent is not called here, so no controls are created.
+        /// </summary>
+        public SetForm()
+        {
+        }
+
+        public SetForm(DataForm dataform)
+        {
+            this.setDisplayFlag = 0;
+            InitializeComponent();
+            this.cDataForm = dataform;
+            // dataform must not be null; the database handle is read from it.
+            this.db = this.cDataForm.GetDB();
+        }
+    }
+}
