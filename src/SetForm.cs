@@ -1,9 +1,13 @@
+using System.Data;
 using System.Windows.Forms;
 
 namespace ADMS16
 {
     public partial class SetForm : Form
     {
+        private int setDisplayFlag;
+        private DataForm cDataForm;
+        private DataSet db;
         private mojiConvert mojiConv = new mojiConvert();
 
         System.Text.Encoding sjisEnc = System.Text.Encoding.GetEncoding("Shift_JIS");

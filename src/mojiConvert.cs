@@ -1,0 +1,6 @@
+namespace ADMS16
+{
+    class mojiConvert
+    {
+    }
+}
