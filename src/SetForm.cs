@@ -24,10 +24,11 @@ namespace ADMS16
         ComboBox[] CallsignSsIdArray = new ComboBox[34];
 
         /// <summary>
-        /// InitializeComponent is not called here, so no controls are created.
+        /// Creates the form without a data form.
         /// </summary>
         public SetForm()
         {
+            InitializeComponent();
         }
 
         public SetForm(DataForm dataform)

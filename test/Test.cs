@@ -15,6 +15,7 @@ static class Test
         var form = new SetForm(new DataForm());
         form.Show();
         Check(form.Visible && form.Text == "SetForm", "SetForm opened on DataForm");
+        Check(new SetForm().Text == "SetForm", "SetForm() has its components");
         try { new SetForm(null); Check(false, "SetForm(null) throws"); }
         catch (NullReferenceException) { Check(true, "SetForm(null) throws"); }
         Console.WriteLine(passed + " passed, " + failed + " failed");
